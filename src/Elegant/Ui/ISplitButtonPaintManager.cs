@@ -1,0 +1,9 @@
+namespace Elegant.Ui
+{
+	/// <summary>
+	/// Provides graphical elements for the split button control.
+	/// </summary>
+	public interface ISplitButtonPaintManager
+	{
+	}
+}
