@@ -3,8 +3,6 @@ namespace Elegant.Ui
     using System.Drawing;
     using System.Windows.Forms;
 
-    using System.Resources;
-
 	/// <summary>
 	/// Provides the base implementation of the <see cref="IBackstageViewPaintManager"/> interface.
 	/// </summary>
