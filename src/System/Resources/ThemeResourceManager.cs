@@ -5,7 +5,8 @@ namespace System.Resources
 	using System.Reflection;
 
 	/// <summary>
-	/// The framework's resource manager, from which this assembly's resource managers derive.
+	/// Represents the resource manager from which this assembly's resource managers derive; it looks resources up as
+	/// the framework's resource manager does.
 	/// </summary>
 	internal class ThemeResourceManager : mscorlib::System.Resources.ResourceManager
 	{
